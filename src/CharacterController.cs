@@ -1,0 +1,10 @@
+using UnityEngine;
+public class CharacterController : MonoBehaviour
+{
+    void Start()
+    {
+    }
+    void Update()
+    {
+    }
+}

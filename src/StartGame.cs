@@ -1,0 +1,10 @@
+using UnityEngine;
+public class StartGame : MonoBehaviour
+{
+    void Start()
+    {
+    }
+    void Update()
+    {
+    }
+}
