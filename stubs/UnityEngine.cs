@@ -37,8 +37,11 @@ namespace UnityEngine
         public GameObject(string name) { this.name = name; scene.Add(this); }
 
         // Finds active objects only; a path matches by its last name.
-        public static GameObject Find(string name) =>
-            scene.Find(o => o.activeSelf && o.name == name.Split('/').Last());
+        public static GameObject Find(string path)
+        {
+            var name = path.Split('/').Last();
+            return scene.Find(o => o.activeSelf && o.name == name);
+        }
 
         public void SetActive(bool value) => activeSelf = value;
 
